@@ -562,11 +562,18 @@ namespace ToolToExtractPlayersFromFM2011
                     Application.DoEvents();
                     BeforeLoadData(true);
 
-                    // StreamReader detects the byte order mark, so a UTF-16 file saved by this
-                    // form is read back correctly.
-                    using (TextReader tw = new StreamReader(openFileDialog1.FileName))
+                    try
                     {
-                        richTextBoxFmFileContent.Text = tw.ReadToEnd();
+                        // StreamReader detects the byte order mark, so a UTF-16 file saved by this
+                        // form is read back correctly.
+                        using (TextReader tw = new StreamReader(openFileDialog1.FileName))
+                        {
+                            richTextBoxFmFileContent.Text = tw.ReadToEnd();
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        richTextBoxFmFileContent.Text = ex.ToString();
                     }
                     AfterLoadData();
                 }
