@@ -77,7 +77,7 @@ namespace ToolToExtractPlayersFromFM2011
             this.richTextBoxFmFileContent.TabIndex = 3;
             this.richTextBoxFmFileContent.Text = "";
             this.richTextBoxFmFileContent.WordWrap = false;
-            this.richTextBoxFmFileContent.TextChanged += new System.EventHandler(this.richTextBox1_TextChanged);
+            this.richTextBoxFmFileContent.TextChanged += new System.EventHandler(this.richTextBoxFmFileContent_TextChanged);
             // 
             // ApplicationStatus
             // 

@@ -581,7 +581,7 @@ namespace ToolToExtractPlayersFromFM2011
         }
         #endregion
 
-        private void richTextBox1_TextChanged(object sender, EventArgs e)
+        private void richTextBoxFmFileContent_TextChanged(object sender, EventArgs e)
         {
             // Save is available only while the text box holds something.
             saveToolStripMenuItem.Enabled = (richTextBoxFmFileContent.TextLength > 0);
