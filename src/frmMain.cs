@@ -551,12 +551,12 @@ namespace ToolToExtractPlayersFromFM2011
 
         private void importFMExportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (OpenFileDialog openFileDialog1 = new OpenFileDialog())
+            using (OpenFileDialog openFileDialog = new OpenFileDialog())
             {
-                openFileDialog1.Title = "Select PES 2011 Editor FM export file ...";
-                openFileDialog1.Filter = "PES 2011 Editor FM export file|*.csv|All files (*.*)|*.*";
+                openFileDialog.Title = "Select PES 2011 Editor FM export file ...";
+                openFileDialog.Filter = "PES 2011 Editor FM export file|*.csv|All files (*.*)|*.*";
                
-                if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     tsStatusLabel.Text = string.Format("Loading file ...");
                     Application.DoEvents();
@@ -566,9 +566,9 @@ namespace ToolToExtractPlayersFromFM2011
                     {
                         // StreamReader detects the byte order mark, so a UTF-16 file saved by this
                         // form is read back correctly.
-                        using (TextReader tw = new StreamReader(openFileDialog1.FileName))
+                        using (TextReader tr = new StreamReader(openFileDialog.FileName))
                         {
-                            richTextBoxFmFileContent.Text = tw.ReadToEnd();
+                            richTextBoxFmFileContent.Text = tr.ReadToEnd();
                         }
                     }
                     catch (Exception ex)
