@@ -466,7 +466,7 @@ namespace ToolToExtractPlayersFromFM2011
                 // first.
                 if (vysledek.Count > 0)
                 {
-                    header = vysledek[0].ToString();
+                    header = vysledek[0];
                     vysledek.RemoveAt(0);
                 }
                 tsStatusLabel.Text = string.Format("Sorting players ...");
